@@ -1,0 +1,11 @@
+using UnityEngine;
+
+/// <summary>
+/// Opens the page in the platform's default browser when the object is clicked.
+/// </summary>
+public class TwitterLink : MonoBehaviour
+{	
+	void OnMouseDown(){
+		Application.OpenURL("http://twitter.com/evnerel/");
+	}
+}

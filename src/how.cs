@@ -1,0 +1,22 @@
+using UnityEngine;
+
+/// <summary>
+/// Pressing swaps to the pressed texture and opens the howtoplay scene.
+/// </summary>
+public class how : MonoBehaviour {
+
+		public Texture normal;
+		public Texture basili;
+		void OnMouseExit() { 
+			guiTexture.texture = normal;
+			
+		}
+		
+		
+		void OnMouseDown() {
+			 guiTexture.texture=basili;
+			Application.LoadLevel("howtoplay");
+			
+		}
+
+}
