@@ -40,10 +40,8 @@ namespace UnityEngine
 	}
 
 	public class GUITexture {
-		Texture t;
 		public Texture texture {
-			get { return t; }
-			set { t = value; Console.WriteLine ("texture " + value?.name); }
+			set { Console.WriteLine ("texture " + value?.name); }
 		}
 	}
 
@@ -73,10 +71,8 @@ namespace UnityEngine
 
 	public static class Time {
 		public static float deltaTime = 0.02f;
-		static float scale = 1;
 		public static float timeScale {
-			get { return scale; }
-			set { scale = value; Console.WriteLine (FormattableString.Invariant ($"timeScale {value}")); }
+			set { Console.WriteLine (FormattableString.Invariant ($"timeScale {value}")); }
 		}
 	}
 
